@@ -2,6 +2,10 @@ using UnityEngine;
 
 public partial class LeftAndRight : MonoBehaviour {
 
+    private Vector3 _position1, _position2;
+    private bool _goingForward;
+    private float _timeThisPass, _timePerPass;
+
     private Vector3 FromPoint
     {
         get { return _goingForward ? _position1 : _position2; }
